@@ -1,0 +1,4 @@
+namespace RemoteDesktopClient.ServerLists {
+    public class ServerSettings {
+    }
+}

@@ -1,0 +1,3 @@
+// Stand-in for the AxMSTSCLib ActiveX wrapper.
+namespace AxMSTSCLib {
+}
